@@ -406,6 +406,28 @@ namespace Game
             p4nb = 4;
             p4money = 25000;
             wea.weaseq = 1;
+            if (MessageBox.Show("是否三人遊戲?", "遊戲人數", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+            {
+                num = 3;
+                pictureBox4.Visible = false;
+                player4.Visible = false;
+                money4.Visible = false;
+                rolefour.Visible = false;
+                button45.Visible = false;
+            }
+            else
+            {
+                num = 4;
+            }
+            // Each player starts on their capital, the square card 24 charges for them.
+            sloc1 = 4;
+            sloc2 = 12;
+            sloc3 = 22;
+            sloc4 = 33;
+            movement(1, sloc1);
+            movement(2, sloc2);
+            movement(3, sloc3);
+            movement(4, sloc4);
             // The start button is disposed, so the setup cannot run a second time.
             button47.Dispose();
             button40.Enabled = true;
@@ -442,10 +464,19 @@ namespace Game
                 {
                     MessageBox.Show("因免付過路費，這回合需支付1000兩", "荊軻效果");
                     seqminmoney(1000, seq);
+                    price = 0;
                 }
 
 
 
+            }
+            if (tallandlord[12] == seq)//李牧:當玩家土地數量超過4塊，每個自己的回合都可獲得1000兩
+            {
+                if (land[seq] > 4)
+                {
+                    MessageBox.Show("土地數量超過4塊，每一個自己的回合可得1000兩", "李牧效果");
+                    seqplsmoney(1000, seq);
+                }
             }
             // Card 26 pays 1000 at the start of each of its holder's turns while pass[seq] is at
             // least 2.

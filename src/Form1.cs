@@ -1010,6 +1010,126 @@ namespace Game
         }
 
         /// <summary>
+        /// Takes amount a from player b and shows the new balance. Any other b changes nothing.
+        /// </summary>
+        public void seqminmoney(int a, int b)
+        {
+            switch (b)
+            {
+                case 1:
+                    p1money -= a;
+                    money1.Text = p1money.ToString();
+                    break;
+                case 2:
+                    p2money -= a;
+                    money2.Text = p2money.ToString();
+                    break;
+                case 3:
+                    p3money -= a;
+                    money3.Text = p3money.ToString();
+                    break;
+                case 4:
+                    p4money -= a;
+                    money4.Text = p4money.ToString();
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// Gives amount a to player b and shows the new balance. Any other b changes nothing.
+        /// </summary>
+        public void seqplsmoney(int a, int b)
+        {
+            switch (b)
+            {
+                case 1:
+                    p1money += a;
+                    money1.Text = p1money.ToString();
+                    break;
+                case 2:
+                    p2money += a;
+                    money2.Text = p2money.ToString();
+                    break;
+                case 3:
+                    p3money += a;
+                    money3.Text = p3money.ToString();
+                    break;
+                case 4:
+                    p4money += a;
+                    money4.Text = p4money.ToString();
+                    break;
+                default:
+                    return;
+            }
+            if (a >= 2000 && tallandlord[23] != 0)//趙雲:每次有人得到2000兩以上，你可以從國庫領取1000兩
+            {
+                MessageBox.Show("有人得到2000兩以上，可從國庫領取1000兩", "Player" + tallandlord[23] + "趙雲效果");
+                seqplsmoney(1000, tallandlord[23]);
+            }
+        }
+
+        /// <summary>
+        /// Player a pays the toll c to the owner b.
+        /// </summary>
+        public void seqpunish(int a, int b, int c)
+        {
+            seqminmoney(c, a);
+            seqplsmoney(c, b);
+        }
+
+        /// <summary>
+        /// The base toll of a city with a castles: 1000, and 1000 more per castle.
+        /// </summary>
+        public int moneyoutput(int a)
+        {
+            return 1000 + 1000 * a;
+        }
+
+        /// <summary>
+        /// The base toll of a pass whose owner holds a passes: 1000 a pass.
+        /// </summary>
+        public int moneyoutput2(int a)
+        {
+            return 1000 * a;
+        }
+
+        /// <summary>
+        /// Hands the turn to the next seat, 1 to num and back to 1, and moves the highlight on the
+        /// player labels with it.
+        /// </summary>
+        public void seqchg()
+        {
+            Label[] players = { player1, player2, player3, player4 };
+            players[seq - 1].ResetForeColor();
+            players[seq - 1].ResetBackColor();
+            seq = seq % num + 1;
+            players[seq - 1].ForeColor = SystemColors.ControlLightLight;
+            players[seq - 1].BackColor = SystemColors.ControlDarkDark;
+        }
+
+        /// <summary>
+        /// Player a sits out one more turn.
+        /// </summary>
+        public void stop(int a)
+        {
+            switch (a)
+            {
+                case 1:
+                    p1stop++;
+                    break;
+                case 2:
+                    p2stop++;
+                    break;
+                case 3:
+                    p3stop++;
+                    break;
+                case 4:
+                    p4stop++;
+                    break;
+            }
+        }
+
+        /// <summary>
         /// Offers three different unowned talents in the tal dialog and, if one is picked, appends
         /// it to the current seat's list.
         /// </summary>
@@ -1170,6 +1290,28 @@ namespace Game
             p2p.Show();
             p2p.sword = swordd[2];
             p2p.fan = fann[2];
+        }
+
+        private void button44_Click(object sender, EventArgs e)
+        {
+            p3p.Show();
+            p3p.sword = swordd[3];
+            p3p.fan = fann[3];
+        }
+
+        private void button45_Click(object sender, EventArgs e)
+        {
+            p4p.Show();
+            p4p.sword = swordd[4];
+            p4p.fan = fann[4];
+        }
+
+        /// <summary>
+        /// 販賣: the next click on one of the player's own squares offers its sale.
+        /// </summary>
+        private void button1_Click(object sender, EventArgs e)
+        {
+            mortgage = 1;
         }
 
         private void button01_Click(object sender, EventArgs e)
