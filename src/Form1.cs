@@ -175,11 +175,13 @@ namespace Game
                                 }
                                 else
                                 {
-                                    // The entry at index i2 is copied into slot labelnum, then i2
-                                    // steps back by one. The profile keeps the value i2 had before
-                                    // the step.
-                                    num2[labelnum] = num2[i2];
-                                    p2p.p2num[labelnum] = num2[i2];
+                                    // The last filled entry, at index i2 - 1, is copied into slot
+                                    // labelnum and then cleared, and i2 steps back by one. The
+                                    // profile keeps the value i2 had before the step.
+                                    num2[labelnum] = num2[i2 - 1];
+                                    p2p.p2num[labelnum] = num2[i2 - 1];
+                                    num2[i2 - 1] = 0;
+                                    p2p.p2num[i2 - 1] = 0;
                                     p2p.p2i2 = i2;
                                     i2--;
                                 }
@@ -201,8 +203,10 @@ namespace Game
                                 }
                                 else
                                 {
-                                    num3[labelnum] = num3[i3];
-                                    p3p.p3num[labelnum] = num3[i3];
+                                    num3[labelnum] = num3[i3 - 1];
+                                    p3p.p3num[labelnum] = num3[i3 - 1];
+                                    num3[i3 - 1] = 0;
+                                    p3p.p3num[i3 - 1] = 0;
                                     p3p.p3i3 = i3;
                                     i3--;
                                 }
@@ -227,8 +231,10 @@ namespace Game
                                 }
                                 else
                                 {
-                                    num1[labelnum] = num1[i1];
-                                    p1p.p1num[labelnum] = num1[i1];
+                                    num1[labelnum] = num1[i1 - 1];
+                                    p1p.p1num[labelnum] = num1[i1 - 1];
+                                    num1[i1 - 1] = 0;
+                                    p1p.p1num[i1 - 1] = 0;
                                     p1p.p1i1 = i1;
                                     i1--;
                                 }
@@ -248,8 +254,10 @@ namespace Game
                                 }
                                 else
                                 {
-                                    num3[labelnum] = num3[i3];
-                                    p3p.p3num[labelnum] = num3[i3];
+                                    num3[labelnum] = num3[i3 - 1];
+                                    p3p.p3num[labelnum] = num3[i3 - 1];
+                                    num3[i3 - 1] = 0;
+                                    p3p.p3num[i3 - 1] = 0;
                                     p3p.p3i3 = i3;
                                     i3--;
                                 }
@@ -274,8 +282,10 @@ namespace Game
                                 }
                                 else
                                 {
-                                    num1[labelnum] = num1[i1];
-                                    p1p.p1num[labelnum] = num1[i1];
+                                    num1[labelnum] = num1[i1 - 1];
+                                    p1p.p1num[labelnum] = num1[i1 - 1];
+                                    num1[i1 - 1] = 0;
+                                    p1p.p1num[i1 - 1] = 0;
                                     p1p.p1i1 = i1;
                                     i1--;
                                 }
@@ -295,8 +305,10 @@ namespace Game
                                 }
                                 else
                                 {
-                                    num2[labelnum] = num2[i2];
-                                    p2p.p2num[labelnum] = num2[i2];
+                                    num2[labelnum] = num2[i2 - 1];
+                                    p2p.p2num[labelnum] = num2[i2 - 1];
+                                    num2[i2 - 1] = 0;
+                                    p2p.p2num[i2 - 1] = 0;
                                     p2p.p2i2 = i2;
                                     i2--;
                                 }
@@ -328,8 +340,10 @@ namespace Game
                                 }
                                 else
                                 {
-                                    num2[labelnum] = num2[i2];
-                                    p2p.p2num[labelnum] = num2[i2];
+                                    num2[labelnum] = num2[i2 - 1];
+                                    p2p.p2num[labelnum] = num2[i2 - 1];
+                                    num2[i2 - 1] = 0;
+                                    p2p.p2num[i2 - 1] = 0;
                                     p2p.p2i2 = i2;
                                     i2--;
                                 }
@@ -349,8 +363,10 @@ namespace Game
                                 }
                                 else
                                 {
-                                    num3[labelnum] = num3[i3];
-                                    p3p.p3num[labelnum] = num3[i3];
+                                    num3[labelnum] = num3[i3 - 1];
+                                    p3p.p3num[labelnum] = num3[i3 - 1];
+                                    num3[i3 - 1] = 0;
+                                    p3p.p3num[i3 - 1] = 0;
                                     p3p.p3i3 = i3;
                                     i3--;
                                 }
@@ -370,8 +386,10 @@ namespace Game
                                 }
                                 else
                                 {
-                                    num4[labelnum] = num4[i4];
-                                    p4p.p4num[labelnum] = num4[i4];
+                                    num4[labelnum] = num4[i4 - 1];
+                                    p4p.p4num[labelnum] = num4[i4 - 1];
+                                    num4[i4 - 1] = 0;
+                                    p4p.p4num[i4 - 1] = 0;
                                     p4p.p4i4 = i4;
                                     i4--;
                                 }
@@ -396,8 +414,10 @@ namespace Game
                                 }
                                 else
                                 {
-                                    num1[labelnum] = num1[i1];
-                                    p1p.p1num[labelnum] = num1[i1];
+                                    num1[labelnum] = num1[i1 - 1];
+                                    p1p.p1num[labelnum] = num1[i1 - 1];
+                                    num1[i1 - 1] = 0;
+                                    p1p.p1num[i1 - 1] = 0;
                                     p1p.p1i1 = i1;
                                     i1--;
                                 }
@@ -417,8 +437,10 @@ namespace Game
                                 }
                                 else
                                 {
-                                    num3[labelnum] = num3[i3];
-                                    p3p.p3num[labelnum] = num3[i3];
+                                    num3[labelnum] = num3[i3 - 1];
+                                    p3p.p3num[labelnum] = num3[i3 - 1];
+                                    num3[i3 - 1] = 0;
+                                    p3p.p3num[i3 - 1] = 0;
                                     p3p.p3i3 = i3;
                                     i3--;
                                 }
@@ -438,8 +460,10 @@ namespace Game
                                 }
                                 else
                                 {
-                                    num4[labelnum] = num4[i4];
-                                    p4p.p4num[labelnum] = num4[i4];
+                                    num4[labelnum] = num4[i4 - 1];
+                                    p4p.p4num[labelnum] = num4[i4 - 1];
+                                    num4[i4 - 1] = 0;
+                                    p4p.p4num[i4 - 1] = 0;
                                     p4p.p4i4 = i4;
                                     i4--;
                                 }
@@ -464,8 +488,10 @@ namespace Game
                                 }
                                 else
                                 {
-                                    num1[labelnum] = num1[i1];
-                                    p1p.p1num[labelnum] = num1[i1];
+                                    num1[labelnum] = num1[i1 - 1];
+                                    p1p.p1num[labelnum] = num1[i1 - 1];
+                                    num1[i1 - 1] = 0;
+                                    p1p.p1num[i1 - 1] = 0;
                                     p1p.p1i1 = i1;
                                     i1--;
                                 }
@@ -485,8 +511,10 @@ namespace Game
                                 }
                                 else
                                 {
-                                    num2[labelnum] = num2[i2];
-                                    p2p.p2num[labelnum] = num2[i2];
+                                    num2[labelnum] = num2[i2 - 1];
+                                    p2p.p2num[labelnum] = num2[i2 - 1];
+                                    num2[i2 - 1] = 0;
+                                    p2p.p2num[i2 - 1] = 0;
                                     p2p.p2i2 = i2;
                                     i2--;
                                 }
@@ -506,8 +534,10 @@ namespace Game
                                 }
                                 else
                                 {
-                                    num4[labelnum] = num4[i4];
-                                    p4p.p4num[labelnum] = num4[i4];
+                                    num4[labelnum] = num4[i4 - 1];
+                                    p4p.p4num[labelnum] = num4[i4 - 1];
+                                    num4[i4 - 1] = 0;
+                                    p4p.p4num[i4 - 1] = 0;
                                     p4p.p4i4 = i4;
                                     i4--;
                                 }
@@ -532,8 +562,10 @@ namespace Game
                                 }
                                 else
                                 {
-                                    num1[labelnum] = num1[i1];
-                                    p1p.p1num[labelnum] = num1[i1];
+                                    num1[labelnum] = num1[i1 - 1];
+                                    p1p.p1num[labelnum] = num1[i1 - 1];
+                                    num1[i1 - 1] = 0;
+                                    p1p.p1num[i1 - 1] = 0;
                                     p1p.p1i1 = i1;
                                     i1--;
                                 }
@@ -553,8 +585,10 @@ namespace Game
                                 }
                                 else
                                 {
-                                    num2[labelnum] = num2[i2];
-                                    p2p.p2num[labelnum] = num2[i2];
+                                    num2[labelnum] = num2[i2 - 1];
+                                    p2p.p2num[labelnum] = num2[i2 - 1];
+                                    num2[i2 - 1] = 0;
+                                    p2p.p2num[i2 - 1] = 0;
                                     p2p.p2i2 = i2;
                                     i2--;
                                 }
@@ -574,8 +608,10 @@ namespace Game
                                 }
                                 else
                                 {
-                                    num3[labelnum] = num3[i3];
-                                    p3p.p3num[labelnum] = num3[i3];
+                                    num3[labelnum] = num3[i3 - 1];
+                                    p3p.p3num[labelnum] = num3[i3 - 1];
+                                    num3[i3 - 1] = 0;
+                                    p3p.p3num[i3 - 1] = 0;
                                     p3p.p3i3 = i3;
                                     i3--;
                                 }
