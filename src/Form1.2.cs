@@ -139,6 +139,7 @@ namespace Game
                                 if (dr == DialogResult.Yes)
                                 {
                                     times[4] += 1;
+                                    build = 0;
 
                                     if (tallandlord[21] == seq)
                                     {
@@ -252,8 +253,8 @@ namespace Game
 
                                     // Surcharges depend on the owner holding 蘇秦 (tallandlord[2],
                                     // +1000) and 孫尚香 (tallandlord[28], +500). A fan adds 500 more
-                                    // and a sword another 500, each offered only when fann[seq] or
-                                    // swordd[seq] is positive. With everything stacked the toll is
+                                    // and a sword another 500, each offered only when the owner's
+                                    // fann or swordd count is positive. With everything stacked the toll is
                                     // base + 2500.
                                     if (tallandlord[2] == landlord[4] && tallandlord[28] == landlord[4])
                                     {
@@ -261,7 +262,7 @@ namespace Game
                                         MessageBox.Show("過路費可以多收500兩", "孫尚香效果");
 
 
-                                        if (fann[seq] > 0)
+                                        if (fann[landlord[4]] > 0)
                                         {
                                             // Each Yes adds 500 and uses up one item. Fan yes and
                                             // sword no gives base + 2000; fan no and sword yes
@@ -271,7 +272,7 @@ namespace Game
                                             if (dr == DialogResult.Yes)
                                             {
 
-                                                if (swordd[seq] > 0)
+                                                if (swordd[landlord[4]] > 0)
                                                 {
                                                     dr = MessageBox.Show("是否使用劍加收500兩(孫尚香)", "劍的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 
@@ -305,7 +306,7 @@ namespace Game
 
                                             else
                                             {
-                                                if (swordd[seq] > 0)
+                                                if (swordd[landlord[4]] > 0)
                                                 {
 
                                                     dr = MessageBox.Show("是否使用劍加收500兩(孫尚香)", "劍的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
@@ -333,7 +334,7 @@ namespace Game
                                         else
                                         {
 
-                                            if (swordd[seq] > 0)
+                                            if (swordd[landlord[4]] > 0)
                                             {
                                                 DialogResult dr = MessageBox.Show("是否使用劍加收500兩(孫尚香)", "劍的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 
@@ -358,7 +359,7 @@ namespace Game
                                         // with a fan.
                                         MessageBox.Show("過路費可以多收1000兩", "蘇秦效果");
 
-                                        if (fann[seq] > 0)
+                                        if (fann[landlord[4]] > 0)
                                         {
 
                                             DialogResult dr = MessageBox.Show("是否使用扇子加收500兩(蘇秦)", "扇子的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
@@ -391,7 +392,7 @@ namespace Game
                                         // with a sword.
                                         MessageBox.Show("過路費可以多收500兩", "孫尚香效果");
 
-                                        if (swordd[seq] > 0)
+                                        if (swordd[landlord[4]] > 0)
                                         {
 
                                             DialogResult dr = MessageBox.Show("是否使用劍加收500兩(孫尚香)", "劍的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
@@ -628,6 +629,7 @@ namespace Game
                                 if (dr == DialogResult.Yes)
                                 {
                                     times[12] += 1;
+                                    build = 0;
                                     if (tallandlord[21] == seq)
                                     {
                                         MessageBox.Show("建造城池可得500兩", "徐庶效果");
@@ -735,14 +737,14 @@ namespace Game
                                         MessageBox.Show("過路費可以多收500兩", "孫尚香效果");
 
 
-                                        if (fann[seq] > 0)
+                                        if (fann[landlord[12]] > 0)
                                         {
                                             DialogResult dr = MessageBox.Show("是否使用扇子加收500兩(蘇秦)", "扇子的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 
                                             if (dr == DialogResult.Yes)
                                             {
 
-                                                if (swordd[seq] > 0)
+                                                if (swordd[landlord[12]] > 0)
                                                 {
                                                     dr = MessageBox.Show("是否使用劍加收500兩(孫尚香)", "劍的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 
@@ -776,7 +778,7 @@ namespace Game
 
                                             else
                                             {
-                                                if (swordd[seq] > 0)
+                                                if (swordd[landlord[12]] > 0)
                                                 {
 
                                                     dr = MessageBox.Show("是否使用劍加收500兩(孫尚香)", "劍的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
@@ -804,7 +806,7 @@ namespace Game
                                         else
                                         {
 
-                                            if (swordd[seq] > 0)
+                                            if (swordd[landlord[12]] > 0)
                                             {
                                                 DialogResult dr = MessageBox.Show("是否使用劍加收500兩(孫尚香)", "劍的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 
@@ -827,7 +829,7 @@ namespace Game
                                     {
                                         MessageBox.Show("過路費可以多收1000兩", "蘇秦效果");
 
-                                        if (fann[seq] > 0)
+                                        if (fann[landlord[12]] > 0)
                                         {
 
                                             DialogResult dr = MessageBox.Show("是否使用扇子加收500兩(蘇秦)", "扇子的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
@@ -858,7 +860,7 @@ namespace Game
 
                                         MessageBox.Show("過路費可以多收500兩", "孫尚香效果");
 
-                                        if (swordd[seq] > 0)
+                                        if (swordd[landlord[12]] > 0)
                                         {
 
                                             DialogResult dr = MessageBox.Show("是否使用劍加收500兩(孫尚香)", "劍的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
@@ -1063,14 +1065,14 @@ namespace Game
                             {
                                 MessageBox.Show("過路費可以多收1000兩", "蘇秦效果");
                                 MessageBox.Show("過路費可以多收500兩", "孫尚香效果");
-                                if (fann[seq] > 0)
+                                if (fann[landlord[15]] > 0)
                                 {
                                     DialogResult dr = MessageBox.Show("是否使用扇子加收500兩(蘇秦)", "扇子的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 
                                     if (dr == DialogResult.Yes)
                                     {
 
-                                        if (swordd[seq] > 0)
+                                        if (swordd[landlord[15]] > 0)
                                         {
                                             dr = MessageBox.Show("是否使用劍加收500兩(孫尚香)", "劍的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 
@@ -1102,7 +1104,7 @@ namespace Game
 
                                     else
                                     {
-                                        if (swordd[seq] > 0)
+                                        if (swordd[landlord[15]] > 0)
                                         {
 
                                             dr = MessageBox.Show("是否使用劍加收500兩(孫尚香)", "劍的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
@@ -1130,7 +1132,7 @@ namespace Game
                                 else
                                 {
 
-                                    if (swordd[seq] > 0)
+                                    if (swordd[landlord[15]] > 0)
                                     {
                                         DialogResult dr = MessageBox.Show("是否使用劍加收500兩(孫尚香)", "劍的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 
@@ -1158,7 +1160,7 @@ namespace Game
                             {
                                 MessageBox.Show("過路費可以多收1000兩", "蘇秦效果");
 
-                                if (fann[seq] > 0)
+                                if (fann[landlord[15]] > 0)
                                 {
 
                                     DialogResult dr = MessageBox.Show("是否使用扇子加收500兩(蘇秦)", "扇子的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
@@ -1190,7 +1192,7 @@ namespace Game
 
                                 MessageBox.Show("過路費可以多收500兩", "孫尚香效果");
 
-                                if (swordd[seq] > 0)
+                                if (swordd[landlord[15]] > 0)
                                 {
 
                                     DialogResult dr = MessageBox.Show("是否使用劍加收500兩(孫尚香)", "劍的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question);

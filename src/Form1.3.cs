@@ -118,11 +118,11 @@ namespace Game
                         {
                             MessageBox.Show("過路費可以多收1000兩", "蘇秦效果");
                             MessageBox.Show("過路費可以多收500兩", "孫尚香效果");
-                            if (fann[seq] > 0)
+                            if (fann[landlord[23]] > 0)
                             {
                                 if (MessageBox.Show("是否使用扇子加收500兩(蘇秦)", "扇子的效果", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                                 {
-                                    if (swordd[seq] > 0)
+                                    if (swordd[landlord[23]] > 0)
                                     {
                                         if (MessageBox.Show("是否使用劍加收500兩(孫尚香)", "劍的效果", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                                         {
@@ -144,7 +144,7 @@ namespace Game
                                 }
                                 else
                                 {
-                                    if (swordd[seq] > 0)
+                                    if (swordd[landlord[23]] > 0)
                                     {
                                         if (MessageBox.Show("是否使用劍加收500兩(孫尚香)", "劍的效果", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                                         {
@@ -165,7 +165,7 @@ namespace Game
                             }
                             else
                             {
-                                if (swordd[seq] > 0)
+                                if (swordd[landlord[23]] > 0)
                                 {
                                     if (MessageBox.Show("是否使用劍加收500兩(孫尚香)", "劍的效果", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                                     {
@@ -188,7 +188,7 @@ namespace Game
                         {
                             // 蘇秦 alone gives base + 1000, or base + 1500 when the fan is used.
                             MessageBox.Show("過路費可以多收1000兩", "蘇秦效果");
-                            if (fann[seq] > 0)
+                            if (fann[landlord[23]] > 0)
                             {
                                 if (MessageBox.Show("是否使用扇子加收500兩(蘇秦)", "扇子的效果", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                                 {
@@ -209,7 +209,7 @@ namespace Game
                         {
                             // 孫尚香 alone gives base + 500, or base + 1000 when the sword is used.
                             MessageBox.Show("過路費可以多收500兩", "孫尚香效果");
-                            if (swordd[seq] > 0)
+                            if (swordd[landlord[23]] > 0)
                             {
                                 if (MessageBox.Show("是否使用劍加收500兩(孫尚香)", "劍的效果", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                                 {
@@ -376,11 +376,11 @@ namespace Game
                         {
                             MessageBox.Show("過路費可以多收1000兩", "蘇秦效果");
                             MessageBox.Show("過路費可以多收500兩", "孫尚香效果");
-                            if (fann[seq] > 0)
+                            if (fann[landlord[32]] > 0)
                             {
                                 if (MessageBox.Show("是否使用扇子加收500兩(蘇秦)", "扇子的效果", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                                 {
-                                    if (swordd[seq] > 0)
+                                    if (swordd[landlord[32]] > 0)
                                     {
                                         if (MessageBox.Show("是否使用劍加收500兩(孫尚香)", "劍的效果", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                                         {
@@ -402,7 +402,7 @@ namespace Game
                                 }
                                 else
                                 {
-                                    if (swordd[seq] > 0)
+                                    if (swordd[landlord[32]] > 0)
                                     {
                                         if (MessageBox.Show("是否使用劍加收500兩(孫尚香)", "劍的效果", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                                         {
@@ -423,7 +423,7 @@ namespace Game
                             }
                             else
                             {
-                                if (swordd[seq] > 0)
+                                if (swordd[landlord[32]] > 0)
                                 {
                                     if (MessageBox.Show("是否使用劍加收500兩(孫尚香)", "劍的效果", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                                     {
@@ -445,7 +445,7 @@ namespace Game
                         else if (tallandlord[2] == landlord[32])
                         {
                             MessageBox.Show("過路費可以多收1000兩", "蘇秦效果");
-                            if (fann[seq] > 0)
+                            if (fann[landlord[32]] > 0)
                             {
                                 if (MessageBox.Show("是否使用扇子加收500兩(蘇秦)", "扇子的效果", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                                 {
@@ -465,7 +465,7 @@ namespace Game
                         else if (tallandlord[28] == landlord[32])
                         {
                             MessageBox.Show("過路費可以多收500兩", "孫尚香效果");
-                            if (swordd[seq] > 0)
+                            if (swordd[landlord[32]] > 0)
                             {
                                 if (MessageBox.Show("是否使用劍加收500兩(孫尚香)", "劍的效果", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                                 {
@@ -649,6 +649,7 @@ namespace Game
                                 {
                                     
                                     times[7] += 1;
+                                    build = 0;
                                   
                                     if (tallandlord[21] == seq)
                                     {
@@ -770,11 +771,11 @@ namespace Game
                                     {
                                         MessageBox.Show("過路費可以多收1000兩", "蘇秦效果");
                                         MessageBox.Show("過路費可以多收500兩", "孫尚香效果");
-                                        if (fann[seq] > 0)
+                                        if (fann[landlord[7]] > 0)
                                         {
                                             if (MessageBox.Show("是否使用扇子加收500兩(蘇秦)", "扇子的效果", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                                             {
-                                                if (swordd[seq] > 0)
+                                                if (swordd[landlord[7]] > 0)
                                                 {
                                                     if (MessageBox.Show("是否使用劍加收500兩(孫尚香)", "劍的效果", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                                                     {
@@ -796,7 +797,7 @@ namespace Game
                                             }
                                             else
                                             {
-                                                if (swordd[seq] > 0)
+                                                if (swordd[landlord[7]] > 0)
                                                 {
                                                     if (MessageBox.Show("是否使用劍加收500兩(孫尚香)", "劍的效果", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                                                     {
@@ -818,7 +819,7 @@ namespace Game
                                         }
                                         else
                                         {
-                                            if (swordd[seq] > 0)
+                                            if (swordd[landlord[7]] > 0)
                                             {
                                                 if (MessageBox.Show("是否使用劍加收500兩(孫尚香)", "劍的效果", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                                                 {
@@ -843,7 +844,7 @@ namespace Game
                                     else if (tallandlord[2] == landlord[7])
                                     {
                                         MessageBox.Show("過路費可以多收1000兩", "蘇秦效果");
-                                        if (fann[seq] > 0)
+                                        if (fann[landlord[7]] > 0)
                                         {
                                             if (MessageBox.Show("是否使用扇子加收500兩(蘇秦)", "扇子的效果", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                                             {
@@ -863,7 +864,7 @@ namespace Game
                                     else if (tallandlord[28] == landlord[7])
                                     {
                                         MessageBox.Show("過路費可以多收500兩", "孫尚香效果");
-                                        if (swordd[seq] > 0)
+                                        if (swordd[landlord[7]] > 0)
                                         {
                                             if (MessageBox.Show("是否使用劍加收500兩(孫尚香)", "劍的效果", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                                             {

@@ -113,6 +113,7 @@ namespace Game
                                 if (MessageBox.Show("是否建造城池?", "大富翁 ", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                 {
                                     times[9] += 1;
+                                    build = 0;
                                     if (tallandlord[21] == seq)
                                     {
                                         MessageBox.Show("建造城池可得500兩", "徐庶效果");
@@ -216,11 +217,11 @@ namespace Game
                                     {
                                         MessageBox.Show("過路費可以多收1000兩", "蘇秦效果");
                                         MessageBox.Show("過路費可以多收500兩", "孫尚香效果");
-                                        if (fann[seq] > 0)
+                                        if (fann[landlord[9]] > 0)
                                         {
                                             if (MessageBox.Show("是否使用扇子加收500兩(蘇秦)", "扇子的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                             {
-                                                if (swordd[seq] > 0)
+                                                if (swordd[landlord[9]] > 0)
                                                 {
                                                     if (MessageBox.Show("是否使用劍加收500兩(孫尚香)", "劍的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                                     {
@@ -242,7 +243,7 @@ namespace Game
                                             }
                                             else
                                             {
-                                                if (swordd[seq] > 0)
+                                                if (swordd[landlord[9]] > 0)
                                                 {
                                                     if (MessageBox.Show("是否使用劍加收500兩(孫尚香)", "劍的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                                     {
@@ -262,7 +263,7 @@ namespace Game
                                         }
                                         else
                                         {
-                                            if (swordd[seq] > 0)
+                                            if (swordd[landlord[9]] > 0)
                                             {
                                                 if (MessageBox.Show("是否使用劍加收500兩(孫尚香)", "劍的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                                 {
@@ -283,7 +284,7 @@ namespace Game
                                     else if (tallandlord[2] == landlord[9])
                                     {
                                         MessageBox.Show("過路費可以多收1000兩", "蘇秦效果");
-                                        if (fann[seq] > 0)
+                                        if (fann[landlord[9]] > 0)
                                         {
                                             if (MessageBox.Show("是否使用扇子加收500兩(蘇秦)", "扇子的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                             {
@@ -303,7 +304,7 @@ namespace Game
                                     else if (tallandlord[28] == landlord[9])
                                     {
                                         MessageBox.Show("過路費可以多收500兩", "孫尚香效果");
-                                        if (swordd[seq] > 0)
+                                        if (swordd[landlord[9]] > 0)
                                         {
                                             if (MessageBox.Show("是否使用劍加收500兩(孫尚香)", "劍的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                             {
@@ -473,6 +474,7 @@ namespace Game
                                 if (MessageBox.Show("是否建造城池?", "大富翁 ", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                 {
                                     times[14] += 1;
+                                    build = 0;
                                     if (tallandlord[21] == seq)
                                     {
                                         MessageBox.Show("建造城池可得500兩", "徐庶效果");
@@ -560,11 +562,11 @@ namespace Game
                                     {
                                         MessageBox.Show("過路費可以多收1000兩", "蘇秦效果");
                                         MessageBox.Show("過路費可以多收500兩", "孫尚香效果");
-                                        if (fann[seq] > 0)
+                                        if (fann[landlord[14]] > 0)
                                         {
                                             if (MessageBox.Show("是否使用扇子加收500兩(蘇秦)", "扇子的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                             {
-                                                if (swordd[seq] > 0)
+                                                if (swordd[landlord[14]] > 0)
                                                 {
                                                     if (MessageBox.Show("是否使用劍加收500兩(孫尚香)", "劍的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                                     {
@@ -586,7 +588,7 @@ namespace Game
                                             }
                                             else
                                             {
-                                                if (swordd[seq] > 0)
+                                                if (swordd[landlord[14]] > 0)
                                                 {
                                                     if (MessageBox.Show("是否使用劍加收500兩(孫尚香)", "劍的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                                     {
@@ -606,7 +608,7 @@ namespace Game
                                         }
                                         else
                                         {
-                                            if (swordd[seq] > 0)
+                                            if (swordd[landlord[14]] > 0)
                                             {
                                                 if (MessageBox.Show("是否使用劍加收500兩(孫尚香)", "劍的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                                 {
@@ -627,7 +629,7 @@ namespace Game
                                     else if (tallandlord[2] == landlord[14])
                                     {
                                         MessageBox.Show("過路費可以多收1000兩", "蘇秦效果");
-                                        if (fann[seq] > 0)
+                                        if (fann[landlord[14]] > 0)
                                         {
                                             if (MessageBox.Show("是否使用扇子加收500兩(蘇秦)", "扇子的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                             {
@@ -647,7 +649,7 @@ namespace Game
                                     else if (tallandlord[28] == landlord[14])
                                     {
                                         MessageBox.Show("過路費可以多收500兩", "孫尚香效果");
-                                        if (swordd[seq] > 0)
+                                        if (swordd[landlord[14]] > 0)
                                         {
                                             if (MessageBox.Show("是否使用劍加收500兩(孫尚香)", "劍的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                             {

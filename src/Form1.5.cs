@@ -107,6 +107,7 @@ namespace Game
                                 if (MessageBox.Show("是否建造城池?", "大富翁 ", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                 {
                                     times[16] += 1;
+                                    build = 0;
                                     if (tallandlord[21] == seq)
                                     {
                                         MessageBox.Show("建造城池可得500兩", "徐庶效果");
@@ -205,11 +206,11 @@ namespace Game
                                     {
                                         MessageBox.Show("過路費可以多收1000兩", "蘇秦效果");
                                         MessageBox.Show("過路費可以多收500兩", "孫尚香效果");
-                                        if (fann[seq] > 0)
+                                        if (fann[landlord[16]] > 0)
                                         {
                                             if (MessageBox.Show("是否使用扇子加收500兩(蘇秦)", "扇子的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                             {
-                                                if (swordd[seq] > 0)
+                                                if (swordd[landlord[16]] > 0)
                                                 {
                                                     if (MessageBox.Show("是否使用劍加收500兩(孫尚香)", "劍的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                                     {
@@ -234,7 +235,7 @@ namespace Game
                                             }
                                             else
                                             {
-                                                if (swordd[seq] > 0)
+                                                if (swordd[landlord[16]] > 0)
                                                 {
                                                     if (MessageBox.Show("是否使用劍加收500兩(孫尚香)", "劍的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                                     {
@@ -254,7 +255,7 @@ namespace Game
                                         }
                                         else
                                         {
-                                            if (swordd[seq] > 0)
+                                            if (swordd[landlord[16]] > 0)
                                             {
                                                 if (MessageBox.Show("是否使用劍加收500兩(孫尚香)", "劍的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                                 {
@@ -275,7 +276,7 @@ namespace Game
                                     else if (tallandlord[2] == landlord[16])//地主是蘇秦
                                     {
                                         MessageBox.Show("過路費可以多收1000兩", "蘇秦效果");
-                                        if (fann[seq] > 0)
+                                        if (fann[landlord[16]] > 0)
                                         {
                                             if (MessageBox.Show("是否使用扇子加收500兩(蘇秦)", "扇子的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                             {
@@ -295,7 +296,7 @@ namespace Game
                                     else if (tallandlord[28] == landlord[16])//地主是孫尚香
                                     {
                                         MessageBox.Show("過路費可以多收500兩", "孫尚香效果");
-                                        if (swordd[seq] > 0)
+                                        if (swordd[landlord[16]] > 0)
                                         {
                                             if (MessageBox.Show("是否使用劍加收500兩(孫尚香)", "劍的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                             {
@@ -449,6 +450,7 @@ namespace Game
                                 if (MessageBox.Show("是否建造城池?", "大富翁 ", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                 {
                                     times[18] += 1;
+                                    build = 0;
                                     if (tallandlord[21] == seq)
                                     {
                                         MessageBox.Show("建造城池可得500兩", "徐庶效果");
@@ -531,11 +533,11 @@ namespace Game
                                     {
                                         MessageBox.Show("過路費可以多收1000兩", "蘇秦效果");
                                         MessageBox.Show("過路費可以多收500兩", "孫尚香效果");
-                                        if (fann[seq] > 0)
+                                        if (fann[landlord[18]] > 0)
                                         {
                                             if (MessageBox.Show("是否使用扇子加收500兩(蘇秦)", "扇子的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                             {
-                                                if (swordd[seq] > 0)
+                                                if (swordd[landlord[18]] > 0)
                                                 {
                                                     if (MessageBox.Show("是否使用劍加收500兩(孫尚香)", "劍的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                                     {
@@ -557,7 +559,7 @@ namespace Game
                                             }
                                             else
                                             {
-                                                if (swordd[seq] > 0)
+                                                if (swordd[landlord[18]] > 0)
                                                 {
                                                     if (MessageBox.Show("是否使用劍加收500兩(孫尚香)", "劍的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                                     {
@@ -577,7 +579,7 @@ namespace Game
                                         }
                                         else
                                         {
-                                            if (swordd[seq] > 0)
+                                            if (swordd[landlord[18]] > 0)
                                             {
                                                 if (MessageBox.Show("是否使用劍加收500兩(孫尚香)", "劍的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                                 {
@@ -598,7 +600,7 @@ namespace Game
                                     else if (tallandlord[2] == landlord[18])//地主是蘇秦
                                     {
                                         MessageBox.Show("過路費可以多收1000兩", "蘇秦效果");
-                                        if (fann[seq] > 0)
+                                        if (fann[landlord[18]] > 0)
                                         {
                                             if (MessageBox.Show("是否使用扇子加收500兩(蘇秦)", "扇子的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                             {
@@ -618,7 +620,7 @@ namespace Game
                                     else if (tallandlord[28] == landlord[18])//地主是孫尚香
                                     {
                                         MessageBox.Show("過路費可以多收500兩", "孫尚香效果");
-                                        if (swordd[seq] > 0)
+                                        if (swordd[landlord[18]] > 0)
                                         {
                                             if (MessageBox.Show("是否使用劍加收500兩(孫尚香)", "劍的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                             {

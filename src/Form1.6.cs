@@ -111,6 +111,7 @@ namespace Game
                                 if (MessageBox.Show("是否建造城池?", "大富翁 ", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                 {
                                     times[25] += 1;
+                                    build = 0;
                                     if (tallandlord[21] == seq)
                                     {
                                         MessageBox.Show("建造城池可得500兩", "徐庶效果");
@@ -213,12 +214,12 @@ namespace Game
                                         // The fan and sword prompts decide whether the item is
                                         // used. A used item is then taken from landlord[25]'s
                                         // count in fann or swordd.
-                                        if (fann[seq] > 0)
+                                        if (fann[landlord[25]] > 0)
                                         {
                                             if (MessageBox.Show("是否使用扇子加收500兩(蘇秦)", "扇子的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                             {
 
-                                                if (swordd[seq] > 0)
+                                                if (swordd[landlord[25]] > 0)
                                                 {
                                                     if (MessageBox.Show("是否使用劍加收500兩(孫尚香)", "劍的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                                     {
@@ -242,7 +243,7 @@ namespace Game
                                             }
                                             else
                                             {
-                                                if (swordd[seq] > 0)
+                                                if (swordd[landlord[25]] > 0)
                                                 {
                                                     if (MessageBox.Show("是否使用劍加收500兩(孫尚香)", "劍的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                                     {
@@ -263,7 +264,7 @@ namespace Game
                                         }
                                         else 
                                         {
-                                            if (swordd[seq] > 0)
+                                            if (swordd[landlord[25]] > 0)
                                             {
                                                 if (MessageBox.Show("是否使用劍加收500兩(孫尚香)", "劍的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                                 {
@@ -286,7 +287,7 @@ namespace Game
                                         // Only Su Qin applies: the base plus 1000, or plus 1500
                                         // when the fan is used.
                                         MessageBox.Show("過路費可以多收1000兩", "蘇秦效果");
-                                        if (fann[seq] > 0)
+                                        if (fann[landlord[25]] > 0)
                                         {
                                             if (MessageBox.Show("是否使用扇子加收500兩(蘇秦)", "扇子的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                             {
@@ -308,7 +309,7 @@ namespace Game
                                         // Only Sun Shangxiang applies: the base plus 500, or plus
                                         // 1000 when the sword is used.
                                         MessageBox.Show("過路費可以多收500兩", "孫尚香效果");
-                                        if (swordd[seq] > 0)
+                                        if (swordd[landlord[25]] > 0)
                                         {
                                             if (MessageBox.Show("是否使用劍加收500兩(孫尚香)", "劍的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                             {
@@ -473,6 +474,7 @@ namespace Game
                                 if (MessageBox.Show("是否建造城池?", "大富翁 ", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                 {
                                     times[26] += 1;
+                                    build = 0;
                                     if (tallandlord[21] == seq)
                                     {
                                         MessageBox.Show("建造城池可得500兩", "徐庶效果");
@@ -557,12 +559,12 @@ namespace Game
                                     {
                                         MessageBox.Show("過路費可以多收1000兩", "蘇秦效果");
                                         MessageBox.Show("過路費可以多收500兩", "孫尚香效果");
-                                        if (fann[seq] > 0)
+                                        if (fann[landlord[26]] > 0)
                                         {
                                             if (MessageBox.Show("是否使用扇子加收500兩(蘇秦)", "扇子的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                             {
 
-                                                if (swordd[seq] > 0)
+                                                if (swordd[landlord[26]] > 0)
                                                 {
                                                     if (MessageBox.Show("是否使用劍加收500兩(孫尚香)", "劍的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                                     {
@@ -584,7 +586,7 @@ namespace Game
                                             }
                                             else
                                             {
-                                                if (swordd[seq] > 0)
+                                                if (swordd[landlord[26]] > 0)
                                                 {
                                                     if (MessageBox.Show("是否使用劍加收500兩(孫尚香)", "劍的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                                     {
@@ -604,7 +606,7 @@ namespace Game
                                         }
                                         else
                                         {
-                                            if (swordd[seq] > 0)
+                                            if (swordd[landlord[26]] > 0)
                                             {
                                                 if (MessageBox.Show("是否使用劍加收500兩(孫尚香)", "劍的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                                 {
@@ -625,7 +627,7 @@ namespace Game
                                     else if (tallandlord[2] == landlord[26])
                                     {
                                         MessageBox.Show("過路費可以多收1000兩", "蘇秦效果");
-                                        if (fann[seq] > 0)
+                                        if (fann[landlord[26]] > 0)
                                         {
                                             if (MessageBox.Show("是否使用扇子加收500兩(蘇秦)", "扇子的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                             {
@@ -645,7 +647,7 @@ namespace Game
                                     else if (tallandlord[28] == landlord[26])
                                     {
                                         MessageBox.Show("過路費可以多收500兩", "孫尚香效果");
-                                        if (swordd[seq] > 0)
+                                        if (swordd[landlord[26]] > 0)
                                         {
                                             if (MessageBox.Show("是否使用劍加收500兩(孫尚香)", "劍的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                             {

@@ -22,7 +22,7 @@ namespace Game
                 {
                     MessageBox.Show("得到1500兩", "陸遜效果");
                     seqplsmoney(1500, seq);
-                    pressban = 1; //prevents the player from drawing another card       
+                    pressban = 1; //skips the card of this draw
                 }
             }
 
@@ -1212,6 +1212,8 @@ namespace Game
                     }
                 }
             }
+
+            pressban = 0; //the 陸遜 payout holds for this draw only
 
             // 錦囊妙計 leaves the button enabled once for one more draw. After the reset, the next
             // draw disables it again unless it also rolls that card.

@@ -102,12 +102,12 @@ namespace Game
                             {
                                 MessageBox.Show("過路費可以多收1000兩", "蘇秦效果");
                                 MessageBox.Show("過路費可以多收500兩", "孫尚香效果");
-                                if (fann[seq] > 0)
+                                if (fann[landlord[6]] > 0)
                                 {
                                     if (MessageBox.Show("是否使用扇子加收500兩(蘇秦)", "扇子的效果",
                                         MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                     {
-                                        if (swordd[seq] > 0)
+                                        if (swordd[landlord[6]] > 0)
                                         {
                                             if (MessageBox.Show("是否使用劍加收500兩(孫尚香)", "劍的效果",
                                                 MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
@@ -131,7 +131,7 @@ namespace Game
                                     }
                                     else
                                     {
-                                        if (swordd[seq] > 0)
+                                        if (swordd[landlord[6]] > 0)
                                         {
                                             if (MessageBox.Show("是否使用劍加收500兩(孫尚香)", "劍的效果",
                                                 MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
@@ -155,7 +155,7 @@ namespace Game
                                 }
                                 else
                                 {
-                                    if (swordd[seq] > 0)
+                                    if (swordd[landlord[6]] > 0)
                                     {
                                         if (MessageBox.Show("是否使用劍加收500兩(孫尚香)", "劍的效果",
                                             MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
@@ -180,7 +180,7 @@ namespace Game
                             else if(tallandlord[2]==landlord[6])//蘇秦
                             {
                                 MessageBox.Show("過路費可以多收1000兩", "蘇秦效果");
-                                if (fann[seq] > 0)
+                                if (fann[landlord[6]] > 0)
                                 {
                                     if (MessageBox.Show("是否使用扇子加收500兩(蘇秦)", "扇子的效果",
                                         MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
@@ -201,7 +201,7 @@ namespace Game
                             else if(tallandlord[28] == landlord[6])//孫尚香
                             {
                                 MessageBox.Show("過路費可以多收500兩", "孫尚香效果");
-                                if (swordd[seq] > 0)
+                                if (swordd[landlord[6]] > 0)
                                 {
                                     if (MessageBox.Show("是否使用劍加收500兩(孫尚香)", "劍的效果",
                                         MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)

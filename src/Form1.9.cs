@@ -111,6 +111,7 @@ namespace Game
                                 {
                                     
                                     times[2] += 1;
+                                    build = 0;
                                     if (tallandlord[21] == seq)
                                     {
                                         MessageBox.Show("建造城池可得500兩", "徐庶效果");
@@ -215,11 +216,11 @@ namespace Game
                                         // above zero, and the sword only when swordd is above
                                         // zero. Each accepted item adds 500 to the amount passed
                                         // to seqpunish.
-                                        if (fann[seq] > 0)
+                                        if (fann[landlord[2]] > 0)
                                         {
                                             if (MessageBox.Show("是否使用扇子加收500兩(蘇秦)", "扇子的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                             {
-                                                if (swordd[seq] > 0)
+                                                if (swordd[landlord[2]] > 0)
                                                 {
                                                     if (MessageBox.Show("是否使用劍加收500兩(孫尚香)", "劍的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                                     {
@@ -243,7 +244,7 @@ namespace Game
                                             }
                                             else
                                             {
-                                                if (swordd[seq] > 0)
+                                                if (swordd[landlord[2]] > 0)
                                                 {
                                                     if (MessageBox.Show("是否使用劍加收500兩(孫尚香)", "劍的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                                     {
@@ -264,7 +265,7 @@ namespace Game
                                         }
                                         else
                                         {
-                                            if (swordd[seq] > 0)
+                                            if (swordd[landlord[2]] > 0)
                                             {
                                                 if (MessageBox.Show("是否使用劍加收500兩(孫尚香)", "劍的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                                 {
@@ -286,7 +287,7 @@ namespace Game
                                     else if (tallandlord[2] == landlord[2])
                                     {
                                         MessageBox.Show("過路費可以多收1000兩", "蘇秦效果");
-                                        if (fann[seq] > 0)
+                                        if (fann[landlord[2]] > 0)
                                         {
                                             if (MessageBox.Show("是否使用扇子加收500兩(蘇秦)", "扇子的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                             {
@@ -307,7 +308,7 @@ namespace Game
                                     else if (tallandlord[28] == landlord[2])
                                     {
                                         MessageBox.Show("過路費可以多收500兩", "孫尚香效果");
-                                        if (swordd[seq] > 0)
+                                        if (swordd[landlord[2]] > 0)
                                         {
                                             if (MessageBox.Show("是否使用劍加收500兩(孫尚香)", "劍的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                             {
