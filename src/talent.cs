@@ -1079,12 +1079,13 @@ namespace Game
         }
 
         /// <summary>
-        /// Hide keeps this instance alive, so ret1 to ret3, talmoney, talnumber and talbuttonclick
-        /// keep their values when the form is shown again.
+        /// Closing a form shown with ShowDialog keeps this instance alive, so ret1 to ret3,
+        /// talmoney, talnumber and talbuttonclick keep their values when the form is shown again.
+        /// Hide would end the dialog too, but under Mono it leaves Form1 disabled.
         /// </summary>
         private void button4_Click(object sender, EventArgs e)
         {
-            this.Hide();
+            this.Close();
             
         }
 

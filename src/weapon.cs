@@ -41,7 +41,7 @@ namespace Game
             }
             else
             {
-                Hide();
+                Close();
             }
         }
 
@@ -70,11 +70,12 @@ namespace Game
         }
 
         /// <summary>
-        /// Form1 keeps this window, so closing it only hides it.
+        /// Form1 keeps this window: shown with Show (如魚得水), closing it only hides it. A dialog
+        /// is closed, which keeps it too.
         /// </summary>
         private void weapon_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (e.CloseReason == CloseReason.UserClosing)
+            if (!Modal)
             {
                 e.Cancel = true;
                 Hide();
