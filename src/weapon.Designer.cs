@@ -41,7 +41,7 @@ namespace Game
             this.label1.Font = new System.Drawing.Font("微軟正黑體", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(136)));
             this.label1.Location = new System.Drawing.Point(20, 15);
             this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(300, 24);
+            this.label1.Size = new System.Drawing.Size(300, 30);
             this.label1.TabIndex = 0;
             this.label1.Text = "Player1";
             // 
@@ -50,7 +50,7 @@ namespace Game
             this.label2.Font = new System.Drawing.Font("微軟正黑體", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(136)));
             this.label2.Location = new System.Drawing.Point(20, 50);
             this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(300, 24);
+            this.label2.Size = new System.Drawing.Size(300, 30);
             this.label2.TabIndex = 1;
             this.label2.Text = "Player2";
             // 
@@ -59,7 +59,7 @@ namespace Game
             this.label3.Font = new System.Drawing.Font("微軟正黑體", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(136)));
             this.label3.Location = new System.Drawing.Point(20, 85);
             this.label3.Name = "label3";
-            this.label3.Size = new System.Drawing.Size(300, 24);
+            this.label3.Size = new System.Drawing.Size(300, 30);
             this.label3.TabIndex = 2;
             this.label3.Text = "Player3";
             // 
@@ -68,7 +68,7 @@ namespace Game
             this.label4.Font = new System.Drawing.Font("微軟正黑體", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(136)));
             this.label4.Location = new System.Drawing.Point(20, 120);
             this.label4.Name = "label4";
-            this.label4.Size = new System.Drawing.Size(300, 24);
+            this.label4.Size = new System.Drawing.Size(300, 30);
             this.label4.TabIndex = 3;
             this.label4.Text = "Player4";
             // 
