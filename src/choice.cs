@@ -10,15 +10,16 @@ namespace Game
     public partial class choice : Form
     {
         public int choose;
+        private CheckBox[] boxes;
 
         public choice()
         {
             InitializeComponent();
+            boxes = new[] { checkBox1, checkBox2, checkBox3, checkBox4 };
         }
 
         private void button1_Click(object sender, EventArgs e)
         {
-            CheckBox[] boxes = { checkBox1, checkBox2, checkBox3, checkBox4 };
             for (int i = 0; i < 4; i++)
             {
                 if (boxes[i].Checked)
@@ -41,7 +42,7 @@ namespace Game
             {
                 choose = 0;
             }
-            foreach (CheckBox box in new[] { checkBox1, checkBox2, checkBox3, checkBox4 })
+            foreach (CheckBox box in boxes)
             {
                 box.Enabled = true;
                 box.Checked = false;
