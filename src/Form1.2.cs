@@ -205,19 +205,13 @@ namespace Game
                     if (change == 0)
                     {
 
-                        // Only tear == 2 (連環計) removes a fortress here. Any other non-zero tear
-                        // falls through to the toll.
-                        if (tear == 2)
+                        // Only tear == 2 (連環計) removes a fortress here, when there is one and the
+                        // player agrees. Otherwise the visit falls through to the toll.
+                        if (tear == 2 && times[4] > 0 && MessageBox.Show("是否拆除土地上的城池?", "連環計 ", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
-                            DialogResult dr = MessageBox.Show("是否拆除土地上的城池?", "連環計 ", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-
-                            if (dr == DialogResult.Yes)
-                            {
-
-                                // One fortress is removed, and no toll is charged on this visit.
-                                times[4] -= 1;
-                                tear = 0;
-                            }
+                            // One fortress is removed, and no toll is charged on this visit.
+                            times[4] -= 1;
+                            tear = 0;
                         }
 
                         else
@@ -229,16 +223,12 @@ namespace Game
                                 // surcharges are added when the toll is charged below.
                                 MessageBox.Show("支付過路費給Player" + landlord[4] + " " + moneyoutput(times[4]) + "兩", "過路費 ");
 
-                                // 荊軻's holder is charged nothing here and skips 墨子 and all
-                                // surcharges. price = 1 records the 1000 the prompt says is due on
-                                // the holder's next turn.
-                                if (tallandlord[13] == seq)
+                                // 荊軻's holder who takes the offer is charged nothing here and skips
+                                // 墨子 and all surcharges. price = 1 records the 1000 the prompt says
+                                // is due on the holder's next turn. A No pays the toll below.
+                                if (tallandlord[13] == seq && MessageBox.Show("是否使用荊軻免支付過路費，但下一個你的回合需支付1000兩", "荊軻效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                 {
-                                    DialogResult dr = MessageBox.Show("是否使用荊軻免支付過路費，但下一個你的回合需支付1000兩", "荊軻效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-                                    if (dr == DialogResult.Yes)
-                                    {
-                                        price = 1;
-                                    }
+                                    price = 1;
                                 }
                                 else
                                 {
@@ -349,6 +339,10 @@ namespace Game
                                                 {
                                                     seqpunish(seq, landlord[4], moneyoutput(times[4]) + 1500);
                                                 }
+                                            }
+                                            else
+                                            {
+                                                seqpunish(seq, landlord[4], moneyoutput(times[4]) + 1500);
                                             }
                                         }
                                     }
@@ -689,16 +683,12 @@ namespace Game
                     if (change == 0)
                     {
 
-                        // Only tear == 2 (連環計) removes a fortress instead of charging toll.
-                        if (tear == 2)
+                        // Only tear == 2 (連環計) removes a fortress instead of charging toll, when
+                        // there is one and the player agrees.
+                        if (tear == 2 && times[12] > 0 && MessageBox.Show("是否拆除土地上的城池?", "連環計 ", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
-                            DialogResult dr = MessageBox.Show("是否拆除土地上的城池?", "連環計 ", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-
-                            if (dr == DialogResult.Yes)
-                            {
-                                times[12] -= 1;
-                                tear = 0;
-                            }
+                            times[12] -= 1;
+                            tear = 0;
                         }
 
                         else
@@ -708,15 +698,11 @@ namespace Game
                                 // Only the base toll is announced; surcharges are added below.
                                 MessageBox.Show("支付過路費給Player" + landlord[12] + " " + moneyoutput(times[12]) + "兩", "過路費 ");
 
-                                // 荊軻 replaces the whole toll step; price = 1 marks the deferred
-                                // 1000.
-                                if (tallandlord[13] == seq)
+                                // 荊軻, when taken, replaces the whole toll step; price = 1 marks the
+                                // deferred 1000.
+                                if (tallandlord[13] == seq && MessageBox.Show("是否使用荊軻免支付過路費，但下一個你的回合需支付1000兩", "荊軻效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                 {
-                                    DialogResult dr = MessageBox.Show("是否使用荊軻免支付過路費，但下一個你的回合需支付1000兩", "荊軻效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-                                    if (dr == DialogResult.Yes)
-                                    {
-                                        price = 1;
-                                    }
+                                    price = 1;
                                 }
 
                                 else
@@ -821,6 +807,10 @@ namespace Game
                                                 {
                                                     seqpunish(seq, landlord[12], moneyoutput(times[12]) + 1500);
                                                 }
+                                            }
+                                            else
+                                            {
+                                                seqpunish(seq, landlord[12], moneyoutput(times[12]) + 1500);
                                             }
                                         }
                                     }
@@ -1046,15 +1036,11 @@ namespace Game
                         MessageBox.Show("支付過路費給Player" + landlord[15] + " " + moneyoutput2(pass[landlord[15]]) + "兩", "過路費 ");
 
 
-                        // As on cities, 荊軻 replaces the toll and sets price = 1 for the deferred
-                        // 1000.
-                        if (tallandlord[13] == seq)
+                        // As on cities, 荊軻, when taken, replaces the toll and sets price = 1 for
+                        // the deferred 1000.
+                        if (tallandlord[13] == seq && MessageBox.Show("是否使用荊軻免支付過路費，但下一個你的回合需支付1000兩", "荊軻效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
-                            DialogResult dr = MessageBox.Show("是否使用荊軻免支付過路費，但下一個你的回合需支付1000兩", "荊軻效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-                            if (dr == DialogResult.Yes)
-                            {
-                                price = 1;
-                            }
+                            price = 1;
                         }
 
                         else

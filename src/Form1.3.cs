@@ -95,17 +95,12 @@ namespace Game
                     // added later in the seqpunish calls.
                     MessageBox.Show("支付過路費給Player" + landlord[23] + " " + moneyoutput2(pass[landlord[23]]) + "兩", "過路費 ");
 
-                    // When the visitor holds 荊軻, this branch is taken instead of the bonus chain.
-                    // Accepting only sets price to 1, which is the flag tied to the 1000 charge
-                    // the message announces for the next turn.
-                    if (tallandlord[13] == seq)//荊軻
+                    // When the visitor holds 荊軻 and accepts, this branch is taken instead of the
+                    // bonus chain. It only sets price to 1, which is the flag tied to the 1000
+                    // charge the message announces for the next turn.
+                    if (tallandlord[13] == seq && MessageBox.Show("是否使用荊軻免支付過路費，但下一個你的回合需支付1000兩", "荊軻效果", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)//荊軻
                     {
-                        if (MessageBox.Show("是否使用荊軻免支付過路費，但下一個你的回合需支付1000兩", "荊軻效果", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
-                        {
-                            price = 1;
-
-                        }
-
+                        price = 1;
                     }
                     else
                     {
@@ -359,14 +354,9 @@ namespace Game
                 {
                     MessageBox.Show("支付過路費給Player" + landlord[32] + " " + moneyoutput2(pass[landlord[32]]) + "兩", "過路費 ");
 
-                    if (tallandlord[13] == seq)//荊軻
+                    if (tallandlord[13] == seq && MessageBox.Show("是否使用荊軻免支付過路費，但下一個你的回合需支付1000兩", "荊軻效果", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)//荊軻
                     {
-                        if (MessageBox.Show("是否使用荊軻免支付過路費，但下一個你的回合需支付1000兩", "荊軻效果", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
-                        {
-                            price = 1;
-
-                        }
-
+                        price = 1;
                     }
                     else
                     {
@@ -719,18 +709,13 @@ namespace Game
                     // offer instead of a toll.
                     if (change == 0)
                     {
-                        // When tear is 2, a visit to another player's square removes one city
-                        // instead of charging the toll. tear is cleared only if the player
-                        // accepts.
-                        if (tear == 2)
+                        // When tear is 2, a visit to another player's square with a city removes
+                        // one instead of charging the toll. tear is cleared only if the player
+                        // accepts; otherwise the toll is charged.
+                        if (tear == 2 && times[7] > 0 && MessageBox.Show("是否拆除土地上的城池?", "連環計 ", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
-                            if (MessageBox.Show("是否拆除土地上的城池?", "連環計 ",
-                 MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-                            {
-                                times[7]--;
-                                tear = 0;
-
-                            }
+                            times[7]--;
+                            tear = 0;
                         }
                         else
                         {
@@ -744,14 +729,9 @@ namespace Game
                                 MessageBox.Show("支付過路費給Player" + landlord[7] + " " + moneyoutput(times[7]) + "兩", "過路費 ");
                                
 
-                                if (tallandlord[13] == seq)//荊軻
+                                if (tallandlord[13] == seq && MessageBox.Show("是否使用荊軻免支付過路費，但下一個你的回合需支付1000兩", "荊軻效果", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)//荊軻
                                 {
-                                    if (MessageBox.Show("是否使用荊軻免支付過路費，但下一個你的回合需支付1000兩", "荊軻效果", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
-                                    {
-                                        price = 1;
-
-                                    }
-
+                                    price = 1;
                                 }
                                 else
                                 {

@@ -160,18 +160,15 @@ namespace Game
                 {
                     if(change == 0)
                     {
-                        // On another player's square, tear == 2 removes one city instead of
-                        // charging the toll, so this visit costs nothing. Any other nonzero tear
-                        // value falls through to the toll.
-                        if (tear == 2)
+                        // On another player's square with a city, tear == 2 removes one instead
+                        // of charging the toll, so this visit costs nothing. A No, or any other
+                        // nonzero tear value, falls through to the toll.
+                        if (tear == 2 && times[9] > 0 && MessageBox.Show("是否拆除土地上的城池?", "連環計 ", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
-                            if (MessageBox.Show("是否拆除土地上的城池?", "連環計 ", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-                            {
-                                // Only one city is removed and ownership stays with the landlord.
-                                // Clearing tear uses up the effect.
-                                times[9]--;
-                                tear = 0;
-                            }
+                            // Only one city is removed and ownership stays with the landlord.
+                            // Clearing tear uses up the effect.
+                            times[9]--;
+                            tear = 0;
                         }
                         else
                         {
@@ -183,16 +180,13 @@ namespace Game
                                 // added on top of it, and the tallandlord[1] refund is paid
                                 // separately.
                                 MessageBox.Show("支付過路費給Player" + landlord[9] + " " + moneyoutput(times[9]) + "兩", "過路費 ");
-                                // Holding tallandlord[13] replaces the whole surcharge block.
-                                // Answering Yes only sets price = 1, which the prompt ties to a
-                                // 1000 payment on the player's next turn. No seqpunish call runs
-                                // in this branch.
-                                if (tallandlord[13] == seq)
+                                // Holding tallandlord[13] and answering Yes replaces the whole
+                                // surcharge block: it only sets price = 1, which the prompt ties
+                                // to a 1000 payment on the player's next turn. No seqpunish call
+                                // runs in this branch.
+                                if (tallandlord[13] == seq && MessageBox.Show("是否使用荊軻免支付過路費，但下一個你的回合需支付1000兩", "荊軻效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                 {
-                                    if (MessageBox.Show("是否使用荊軻免支付過路費，但下一個你的回合需支付1000兩", "荊軻效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-                                    {
-                                        price = 1;
-                                    }
+                                    price = 1;
                                 }
                                 else
                                 {
@@ -520,14 +514,11 @@ namespace Game
                     if (change == 0)
                     {
                         // tear == 2 removes one city from another player's square in place of the
-                        // toll this visit.
-                        if (tear == 2)
+                        // toll this visit, when there is one and the player agrees.
+                        if (tear == 2 && times[14] > 0 && MessageBox.Show("是否拆除土地上的城池?", "連環計 ", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
-                            if (MessageBox.Show("是否拆除土地上的城池?", "連環計 ", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-                            {
-                                times[14]--;
-                                tear = 0;
-                            }
+                            times[14]--;
+                            tear = 0;
                         }
                         else
                         {
@@ -538,12 +529,9 @@ namespace Game
                                 // Taking the tallandlord[13] waiver sets price = 1, which the
                                 // prompt ties to 1000 due on the player's next turn. No seqpunish
                                 // call runs in this branch.
-                                if (tallandlord[13] == seq)
+                                if (tallandlord[13] == seq && MessageBox.Show("是否使用荊軻免支付過路費，但下一個你的回合需支付1000兩", "荊軻效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                 {
-                                    if (MessageBox.Show("是否使用荊軻免支付過路費，但下一個你的回合需支付1000兩", "荊軻效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-                                    {
-                                        price = 1;
-                                    }
+                                    price = 1;
                                 }
                                 else
                                 {

@@ -155,15 +155,13 @@ namespace Game
                     // and castle removal entirely.
                     if (change == 0)
                     {
-                        // With tear at 2 on another player's tile, one castle is removed and no
-                        // toll is charged on this visit. Clearing tear makes it a single use.
-                        if (tear == 2)
+                        // With tear at 2 on another player's tile with a castle, an accepted
+                        // removal takes one and no toll is charged on this visit. Clearing tear
+                        // makes it a single use.
+                        if (tear == 2 && times[16] > 0 && MessageBox.Show("是否拆除土地上的城池?", "連環計 ", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
-                            if (MessageBox.Show("是否拆除土地上的城池?", "連環計 ", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-                            {
-                                times[16]--;
-                                tear = 0;
-                            }
+                            times[16]--;
+                            tear = 0;
                         }
                         else
                         {
@@ -174,18 +172,15 @@ namespace Game
                                 // The amount shown is only the base moneyoutput(times[16]).
                                 // Surcharges are added when the charge is made.
                                 MessageBox.Show("支付過路費給Player" + landlord[16] + " " + moneyoutput(times[16]) + "兩", "過路費 ");
-                                // When the visitor holds tallandlord[13], the toll charge, the
-                                // refund and every surcharge below are skipped. They only run in
-                                // the else branch.
-                                if (tallandlord[13] == seq)
+                                // When the visitor holds tallandlord[13] and accepts, the toll
+                                // charge, the refund and every surcharge below are skipped. They
+                                // only run in the else branch.
+                                if (tallandlord[13] == seq && MessageBox.Show("是否使用荊軻免支付過路費，但下一個你的回合需支付1000兩", "荊軻效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                 {
-                                    if (MessageBox.Show("是否使用荊軻免支付過路費，但下一個你的回合需支付1000兩", "荊軻效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-                                    {
-                                        // price = 1 stands for the deferred 1000 charge the prompt
-                                        // announces for the visitor's next turn. This method does
-                                        // not collect it.
-                                        price = 1;
-                                    }
+                                    // price = 1 stands for the deferred 1000 charge the prompt
+                                    // announces for the visitor's next turn. This method does
+                                    // not collect it.
+                                    price = 1;
                                 }
                                 else
                                 {
@@ -493,29 +488,23 @@ namespace Game
                 {
                     if (change == 0)
                     {
-                        // With tear at 2, one castle is removed and no toll is charged. Clearing
-                        // tear makes it a single use.
-                        if (tear == 2)
+                        // With tear at 2, an accepted removal takes one castle, if any, and no
+                        // toll is charged. Clearing tear makes it a single use.
+                        if (tear == 2 && times[18] > 0 && MessageBox.Show("是否拆除土地上的城池?", "連環計 ", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
-                            if (MessageBox.Show("是否拆除土地上的城池?", "連環計 ", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-                            {
-                                times[18]--;
-                                tear = 0;
-                            }
+                            times[18]--;
+                            tear = 0;
                         }
                         else
                         {
                             if (free[seq] == 0)//支付過路費
                             {
                                 MessageBox.Show("支付過路費給Player" + landlord[18] + " " + moneyoutput(times[18]) + "兩", "過路費 ");
-                                // The tallandlord[13] option skips the charge, the refund and the
-                                // surcharges below.
-                                if (tallandlord[13] == seq)
+                                // The tallandlord[13] option, when taken, skips the charge, the
+                                // refund and the surcharges below.
+                                if (tallandlord[13] == seq && MessageBox.Show("是否使用荊軻免支付過路費，但下一個你的回合需支付1000兩", "荊軻效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                 {
-                                    if (MessageBox.Show("是否使用荊軻免支付過路費，但下一個你的回合需支付1000兩", "荊軻效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-                                    {
-                                        price = 1;
-                                    }
+                                    price = 1;
                                 }
                                 else
                                 {

@@ -161,15 +161,12 @@ namespace Game
                     if (change == 0)
                     {
                         // tear == 2 (the chained-stratagem card) removes one city from the owner's
-                        // square instead of paying the toll. It then clears the flag so the effect
-                        // is used once.
-                        if (tear == 2)
+                        // square, if it has one and the player agrees, instead of paying the toll.
+                        // It then clears the flag so the effect is used once.
+                        if (tear == 2 && times[25] > 0 && MessageBox.Show("是否拆除土地上的城池?", "連環計 ", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
-                            if (MessageBox.Show("是否拆除土地上的城池?", "連環計 ", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-                            {
-                                times[25]--;
-                                tear = 0;
-                            }
+                            times[25]--;
+                            tear = 0;
                         }
                         else
                         {
@@ -180,15 +177,12 @@ namespace Game
                                 // The toll is announced from the base amount only, before any card
                                 // modifiers are added.
                                 MessageBox.Show("支付過路費給Player" + landlord[25] + " " + moneyoutput(times[25]) + "兩", "過路費 ");
-                                // The holder of card 13 (Jing Ke) is only offered the waiver and
-                                // never reaches the toll branches below. Accepting sets price = 1,
+                                // The holder of card 13 (Jing Ke) is offered the waiver first.
+                                // Accepting skips the toll branches below and sets price = 1,
                                 // which the prompt says costs 1000 on that player's next turn.
-                                if (tallandlord[13] == seq)
+                                if (tallandlord[13] == seq && MessageBox.Show("是否使用荊軻免支付過路費，但下一個你的回合需支付1000兩", "荊軻效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                 {
-                                    if (MessageBox.Show("是否使用荊軻免支付過路費，但下一個你的回合需支付1000兩", "荊軻效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-                                    {
-                                        price = 1;
-                                    }
+                                    price = 1;
                                 }
                                 else
                                 {
@@ -518,15 +512,12 @@ namespace Game
                 {
                     if (change == 0)
                     {
-                        // The chained-stratagem effect removes one city from the owner's square
-                        // instead of paying the toll, then clears tear.
-                        if (tear == 2)
+                        // The chained-stratagem effect removes one city, if any, from the owner's
+                        // square instead of paying the toll, then clears tear.
+                        if (tear == 2 && times[26] > 0 && MessageBox.Show("是否拆除土地上的城池?", "連環計 ", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
-                            if (MessageBox.Show("是否拆除土地上的城池?", "連環計 ", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-                            {
-                                times[26]--;
-                                tear = 0;
-                            }
+                            times[26]--;
+                            tear = 0;
                         }
                         else
                         {
@@ -535,12 +526,9 @@ namespace Game
                                 MessageBox.Show("支付過路費給Player" + landlord[26] + " " + moneyoutput(times[26]) + "兩", "過路費 ");
                                 // Accepting the Jing Ke waiver sets price = 1, and no toll is
                                 // charged in this click.
-                                if (tallandlord[13] == seq)
+                                if (tallandlord[13] == seq && MessageBox.Show("是否使用荊軻免支付過路費，但下一個你的回合需支付1000兩", "荊軻效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                 {
-                                    if (MessageBox.Show("是否使用荊軻免支付過路費，但下一個你的回合需支付1000兩", "荊軻效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-                                    {
-                                        price = 1;
-                                    }
+                                    price = 1;
                                 }
                                 else
                                 {

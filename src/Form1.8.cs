@@ -83,14 +83,10 @@ namespace Game
                             MessageBox.Show("支付過路費給Player" + landlord[6] + " " + moneyoutput2(pass[landlord[6]]) + "兩", "過路費 ");
                         // Choosing 荊軻 only sets price to 1. No seqpunish call is made on this
                         // path, so the whole toll, surcharges included, is left unpaid this turn.
-                        if (tallandlord[13] == seq)//荊軻:下一回合開始時須支付本回合免支付的過路費
+                        // Declining pays the toll below.
+                        if (tallandlord[13] == seq && MessageBox.Show("是否使用荊軻免支付過路費，但下一個你的回合需支付1000兩", "荊軻效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)//荊軻:下一回合開始時須支付本回合免支付的過路費
                         {
-                            if (MessageBox.Show("是否使用荊軻免支付過路費，但下一個你的回合需支付1000兩", "荊軻效果",
-                            MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-                            {
-                                this.price = 1;
-
-                            }
+                            this.price = 1;
                         }
                         else
                         {

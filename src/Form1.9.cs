@@ -160,16 +160,13 @@ namespace Game
                 {
                     if (change == 0)
                     {
-                        // When tear is 2, a visitor removes one castle from another player's tile
-                        // at no cost. tear is reset, so each activation removes at most one
-                        // castle.
-                        if (tear == 2)
+                        // When tear is 2, a visitor may remove one castle, if any, from another
+                        // player's tile at no cost. tear is reset, so each activation removes at
+                        // most one castle.
+                        if (tear == 2 && times[2] > 0 && MessageBox.Show("是否拆除土地上的城池?", "連環計 ", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
-                            if (MessageBox.Show("是否拆除土地上的城池?", "連環計 ", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-                            {
-                                times[2]--;
-                                tear = 0;
-                            }
+                            times[2]--;
+                            tear = 0;
                         }
                         else
                         {
@@ -179,21 +176,14 @@ namespace Game
                             if (free[seq] == 0)
                             {
                                MessageBox.Show("支付過路費給Player" + landlord[2] + " " +moneyoutput(times[2]) + "兩", "過路費 ");
-                               if (tallandlord[13] == seq)
-                                {
-
-                                    // The toll charges below sit only in the else branch, so none
-                                    // of them is applied when the visitor holds hero card 13.
-                                    // Answering Yes sets price to 1, and button46_Click then
-                                    // charges this player 1000 at the start of their next turn.
-                                    if (MessageBox.Show("是否使用荊軻免支付過路費，但下一個你的回合需支付1000兩", "荊軻效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-                                    {
-                                        price = 1;
-                                    }
-
-
-
-                                }
+                               // The toll charges below sit only in the else branch, so none
+                               // of them is applied when the visitor holding hero card 13
+                               // answers Yes. That sets price to 1, and button46_Click then
+                               // charges this player 1000 at the start of their next turn.
+                               if (tallandlord[13] == seq && MessageBox.Show("是否使用荊軻免支付過路費，但下一個你的回合需支付1000兩", "荊軻效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                               {
+                                   price = 1;
+                               }
                                 else
                                 {
                                     // The visitor with card 1 gets 500 back per castle on the tile

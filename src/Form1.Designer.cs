@@ -137,25 +137,19 @@ namespace Game
 
                     if (change == 0)
                     {
-                        if (tear == 2)
+                        if (tear == 2 && times[29] > 0 && MessageBox.Show("是否拆除土地上的城池?", "連環計 ", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
-                            if(MessageBox.Show("是否拆除土地上的城池?", "連環計 ", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-                            {
-                                times[29] -= 1;
-                                tear = 0;
-                            }
+                            times[29] -= 1;
+                            tear = 0;
                         }
                         else
                         {
                             if (free[seq] == 0)
                             {
                                 MessageBox.Show("支付過路費給Player" + landlord[29] + " " + moneyoutput(times[29]) + "兩", "過路費 ");
-                                if (tallandlord[13] == seq)
+                                if (tallandlord[13] == seq && MessageBox.Show("是否使用荊軻免支付過路費，但下一個你的回合需支付1000兩", "荊軻效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                 {
-                                    if (MessageBox.Show("是否使用荊軻免支付過路費，但下一個你的回合需支付1000兩", "荊軻效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-                                    {
-                                        price = 1;
-                                    }
+                                    price = 1;
                                 }
                                 else
                                 {
@@ -464,25 +458,19 @@ namespace Game
 
                     if (change == 0)
                     {
-                        if (tear == 2)
+                        if (tear == 2 && times[33] > 0 && MessageBox.Show("是否拆除土地上的城池?", "連環計 ", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
-                            if (MessageBox.Show("是否拆除土地上的城池?", "連環計 ", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-                            {
-                                times[33] -= 1;
-                                tear = 0;
-                            }
+                            times[33] -= 1;
+                            tear = 0;
                         }
                         else
                         {
                             if (free[seq] == 0)
                             {
                                 MessageBox.Show("支付過路費給Player" + landlord[33] + " " + moneyoutput(times[33]) + "兩", "過路費 ");
-                                if (tallandlord[13] == seq)
+                                if (tallandlord[13] == seq && MessageBox.Show("是否使用荊軻免支付過路費，但下一個你的回合需支付1000兩", "荊軻效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                 {
-                                    if (MessageBox.Show("是否使用荊軻免支付過路費，但下一個你的回合需支付1000兩", "荊軻效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-                                    {
-                                        price = 1;
-                                    }
+                                    price = 1;
                                 }
                                 else
                                 {

@@ -38,10 +38,17 @@ namespace Game.Tests
                 var f = b.Game;
                 b.Start(three: true);
                 f.tallandlord[13] = 2;
-                b.Answer(Yes);
+                b.Answer(Yes, Yes);
                 f.button02.PerformClick();
+                f.button07.PerformClick();
                 b.Turn();
                 int p1 = f.p1money, p2 = f.p2money;
+                b.Answer(No);
+                f.button07.PerformClick();
+                Assert.Equal(p1 + 1000, f.p1money);
+                Assert.Equal(p2 - 1000, f.p2money);
+                p1 = f.p1money;
+                p2 = f.p2money;
                 b.Answer(Yes);
                 f.button02.PerformClick();
                 Assert.Equal(p1, f.p1money);
@@ -79,6 +86,54 @@ namespace Game.Tests
                 f.button02.PerformClick();
                 Assert.Equal(2, f.times[2]);
                 Assert.Equal(20000, f.p1money);
+            });
+        }
+
+        [Fact]
+        public void ChainedStratagemTakesOnlyAnExistingCastleAndANoPaysTheToll()
+        {
+            Boxes.Run(b =>
+            {
+                var f = b.Game;
+                b.Start();
+                b.Answer(Yes, Yes, Yes);
+                f.button04.PerformClick();
+                f.button04.PerformClick();
+                f.button012.PerformClick();
+                b.Turn();
+                f.tear = 2;
+                int p2 = f.p2money;
+                f.button012.PerformClick();
+                Assert.False(b.Saw("連環計 "));
+                Assert.Equal(0, f.times[12]);
+                Assert.Equal(p2 - 1000, f.p2money);
+                b.Answer(No);
+                f.button04.PerformClick();
+                Assert.Equal(1, f.times[4]);
+                Assert.Equal(p2 - 3000, f.p2money);
+                b.Answer(Yes);
+                f.button04.PerformClick();
+                Assert.Equal(0, f.times[4]);
+                Assert.Equal(0, f.tear);
+                Assert.Equal(p2 - 3000, f.p2money);
+            });
+        }
+
+        [Fact]
+        public void BothGeneralsChargeTheirSurchargeWithoutWeapons()
+        {
+            Boxes.Run(b =>
+            {
+                var f = b.Game;
+                b.Start();
+                f.tallandlord[2] = 1;
+                f.tallandlord[28] = 1;
+                b.Answer(Yes);
+                f.button04.PerformClick();
+                b.Turn();
+                int p2 = f.p2money;
+                f.button04.PerformClick();
+                Assert.Equal(p2 - 2500, f.p2money);
             });
         }
 
