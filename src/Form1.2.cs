@@ -118,15 +118,6 @@ namespace Game
                                     }
 
 
-                                    // Together with the grant above, 徐庶's holder receives 500
-                                    // twice per confirmed build, 1000 in all, whether or not 郭嘉's
-                                    // extra was taken.
-                                    if (tallandlord[21] == seq)
-                                    {
-                                        MessageBox.Show("建造城池可得500兩", "徐庶效果");
-                                        seqplsmoney(500, seq);
-
-                                    }
                                 }
 
                             }
@@ -165,12 +156,6 @@ namespace Game
                                     }
 
 
-                                    if (tallandlord[21] == seq)
-                                    {
-                                        MessageBox.Show("建造城池可得500兩", "徐庶效果");
-                                        seqplsmoney(500, seq);
-
-                                    }
 
                                 }
                             }
@@ -605,14 +590,6 @@ namespace Game
                                         }
                                     }
 
-                                    // Together with the earlier grant, 徐庶's holder receives 1000
-                                    // per confirmed build.
-                                    if (tallandlord[21] == seq)
-                                    {
-                                        MessageBox.Show("建造城池可得500兩", "徐庶效果");
-                                        seqplsmoney(500, seq);
-
-                                    }
                                 }
 
                             }
@@ -648,12 +625,6 @@ namespace Game
                                         }
                                     }
 
-                                    if (tallandlord[21] == seq)
-                                    {
-                                        MessageBox.Show("建造城池可得500兩", "徐庶效果");
-                                        seqplsmoney(500, seq);
-
-                                    }
                                 }
                             }
                         }

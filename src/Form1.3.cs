@@ -623,11 +623,6 @@ namespace Game
                                     }
 
 
-                                    if (tallandlord[21] == seq)
-                                    {
-                                        MessageBox.Show("建造城池可得500兩", "徐庶效果");
-                                        seqplsmoney(500, seq);
-                                    }
                                 }
                             }
                             else
@@ -665,11 +660,6 @@ namespace Game
 
 
 
-                                    if (tallandlord[21] == seq)
-                                    {
-                                        MessageBox.Show("建造城池可得500兩", "徐庶效果");
-                                        seqplsmoney(500, seq);
-                                    }
                                 }
                             }
 

@@ -99,11 +99,6 @@ namespace Game
                                             }
                                         }
                                     }
-                                    if (tallandlord[21] == seq)
-                                    {
-                                        MessageBox.Show("建造城池可得500兩", "徐庶效果");
-                                        seqplsmoney(500, seq);
-                                    }
                                 }
                             }
                             else
@@ -129,11 +124,6 @@ namespace Game
                                                 seqminmoney(2500, seq);
                                             }
                                         }
-                                    }
-                                    if (tallandlord[21] == seq)
-                                    {
-                                        MessageBox.Show("建造城池可得500兩", "徐庶效果");
-                                        seqplsmoney(500, seq);
                                     }
                                 }
                             }
@@ -456,11 +446,6 @@ namespace Game
                                             }
                                         }
                                     }
-                                    if (tallandlord[21] == seq)
-                                    {
-                                        MessageBox.Show("建造城池可得500兩", "徐庶效果");
-                                        seqplsmoney(500, seq);
-                                    }
                                 }
                             }
                             else
@@ -484,11 +469,6 @@ namespace Game
                                                 seqminmoney(2500, seq);
                                             }
                                         }
-                                    }
-                                    if (tallandlord[21] == seq)
-                                    {
-                                        MessageBox.Show("建造城池可得500兩", "徐庶效果");
-                                        seqplsmoney(500, seq);
                                     }
                                 }
                             }

@@ -93,11 +93,6 @@ namespace Game
                                             }
                                         }
                                     }
-                                    if (tallandlord[21] == seq)
-                                    {
-                                        MessageBox.Show("建造城池可得500兩", "徐庶效果");//增加500效果
-                                        seqplsmoney(500, seq);
-                                    }
                                 }
                             }
                             else//檢查完後，如果廉頗免費相反進行
@@ -123,11 +118,6 @@ namespace Game
                                                 seqminmoney(2500, seq);
                                             }
                                         }
-                                    }
-                                    if (tallandlord[21] == seq)
-                                    {
-                                        MessageBox.Show("建造城池可得500兩", "徐庶效果");
-                                        seqplsmoney(500, seq);
                                     }
                                 }
                             }
@@ -433,11 +423,6 @@ namespace Game
                                             }
                                         }
                                     }
-                                    if (tallandlord[21] == seq)
-                                    {
-                                        MessageBox.Show("建造城池可得500兩", "徐庶效果");//增加500效果
-                                        seqplsmoney(500, seq);
-                                    }
                                 }
                             }
                             else//檢查完後，如果廉頗免費相反進行
@@ -461,11 +446,6 @@ namespace Game
                                                 seqminmoney(2500, seq);
                                             }
                                         }
-                                    }
-                                    if (tallandlord[21] == seq)
-                                    {
-                                        MessageBox.Show("建造城池可得500兩", "徐庶效果");
-                                        seqplsmoney(500, seq);
                                     }
                                 }
                             }

@@ -76,8 +76,7 @@ namespace Game
                                     // toll comes from moneyoutput of this count.
                                     times[25] += 1;
                                     // A player holding card 21 (Xu Shu) receives 500 each time
-                                    // this block runs. The same check appears again after the Guo
-                                    // Jia step, so a single build pays this bonus twice.
+                                    // this block runs, once per build.
                                     if (tallandlord[21] == seq)
                                     {
                                         MessageBox.Show("建造城池可得500兩", "徐庶效果");
@@ -96,11 +95,6 @@ namespace Game
                                                 seqminmoney(2500, seq);
                                             }
                                         }
-                                    }
-                                    if (tallandlord[21] == seq)
-                                    {
-                                        MessageBox.Show("建造城池可得500兩", "徐庶效果");
-                                        seqplsmoney(500, seq);
                                     }
                                 }
                             }
@@ -127,11 +121,6 @@ namespace Game
                                                 seqminmoney(2500, seq);
                                             }
                                         }
-                                    }
-                                    if (tallandlord[21] == seq)
-                                    {
-                                        MessageBox.Show("建造城池可得500兩", "徐庶效果");
-                                        seqplsmoney(500, seq);
                                     }
                                 }
                             }
@@ -433,9 +422,8 @@ namespace Game
                                 {
                                     seqminmoney(2500, seq);
                                     times[26] += 1;
-                                    // The Xu Shu bonus is checked both before and after the Guo
-                                    // Jia step, as on square 25, so 1000 in total is paid per
-                                    // accepted build.
+                                    // The Xu Shu bonus is paid once per accepted build, as on
+                                    // square 25.
                                     if (tallandlord[21] == seq)
                                     {
                                         MessageBox.Show("建造城池可得500兩", "徐庶效果");
@@ -453,11 +441,6 @@ namespace Game
                                                 seqminmoney(2500, seq);
                                             }
                                         }
-                                    }
-                                    if (tallandlord[21] == seq)
-                                    {
-                                        MessageBox.Show("建造城池可得500兩", "徐庶效果");
-                                        seqplsmoney(500, seq);
                                     }
                                 }
                             }
@@ -484,11 +467,6 @@ namespace Game
                                                 seqminmoney(2500, seq);
                                             }
                                         }
-                                    }
-                                    if (tallandlord[21] == seq)
-                                    {
-                                        MessageBox.Show("建造城池可得500兩", "徐庶效果");
-                                        seqplsmoney(500, seq);
                                     }
                                 }
                             }

@@ -95,11 +95,6 @@ namespace Game
                                         }
                                        
                                     }
-                                    if (tallandlord[21] == seq)
-                                    {
-                                        MessageBox.Show("建造城池可得500兩", "徐庶效果");
-                                        seqplsmoney(500, seq);
-                                    }
                                 }
                             }
                             else
@@ -128,11 +123,6 @@ namespace Game
                                             }
                                         }
 
-                                    }
-                                    if (tallandlord[21] == seq)
-                                    {
-                                        MessageBox.Show("建造城池可得500兩", "徐庶效果");
-                                        seqplsmoney(500, seq);
                                     }
 
                                 }

@@ -80,11 +80,6 @@ namespace Game
                                             }
                                         }
                                     }
-                                    if (tallandlord[21] == seq)
-                                    {
-                                        MessageBox.Show("建造城池可得500兩", "徐庶效果");
-                                        seqplsmoney(500, seq);
-                                    }
                                 }
 
                             }
@@ -109,11 +104,6 @@ namespace Game
                                                 seqminmoney(2500, seq);
                                             }
                                         }
-                                    }
-                                    if (tallandlord[21] == seq)
-                                    {
-                                        MessageBox.Show("建造城池可得500兩", "徐庶效果");
-                                        seqplsmoney(500, seq);
                                     }
                                 }
                             }
@@ -401,11 +391,6 @@ namespace Game
                                             }
                                         }
                                     }
-                                    if (tallandlord[21] == seq)
-                                    {
-                                        MessageBox.Show("建造城池可得500兩", "徐庶效果");
-                                        seqplsmoney(500, seq);
-                                    }
                                 }
 
                             }
@@ -430,11 +415,6 @@ namespace Game
                                                 seqminmoney(2500, seq);
                                             }
                                         }
-                                    }
-                                    if (tallandlord[21] == seq)
-                                    {
-                                        MessageBox.Show("建造城池可得500兩", "徐庶效果");
-                                        seqplsmoney(500, seq);
                                     }
                                 }
                             }

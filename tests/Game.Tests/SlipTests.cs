@@ -90,6 +90,22 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void XuShuPaysOnceABuild()
+        {
+            Boxes.Run(b =>
+            {
+                var f = b.Game;
+                b.Start();
+                f.tallandlord[21] = 1;
+                b.Answer(Yes, Yes);
+                f.button07.PerformClick();
+                f.button07.PerformClick();
+                Assert.Equal(1, f.times[7]);
+                Assert.Equal(20500, f.p1money);
+            });
+        }
+
+        [Fact]
         public void ChainedStratagemTakesOnlyAnExistingCastleAndANoPaysTheToll()
         {
             Boxes.Run(b =>
