@@ -70,6 +70,7 @@ namespace Game
                             // mortgage is cleared, so one activation of the sale mode sells one
                             // square.
                             mortgage = 0;
+                            button04.ForeColor = SystemColors.ControlText;
 
                         }
                     }
@@ -547,6 +548,7 @@ namespace Game
                             times[12] = 0;
                             seqplsmoney(1500, seq);
                             mortgage = 0;
+                            button012.ForeColor = SystemColors.ControlText;
 
                         }
                     }
@@ -1228,6 +1230,7 @@ namespace Game
                             mortgage = 0;
                             button015.Font = new Font("微軟正黑體", 14.25f, FontStyle.Regular);
                             button015.BackColor = Color.SaddleBrown;
+                            button015.ForeColor = Color.White;
                         }
                     }
 

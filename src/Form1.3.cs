@@ -271,6 +271,7 @@ namespace Game
                         mortgage = 0;
                         button023.Font = new Font("微軟正黑體", 14.25f, FontStyle.Regular);
                         button023.BackColor = Color.SaddleBrown;
+                        button023.ForeColor = Color.White;
                     }
                 }
 
@@ -516,6 +517,7 @@ namespace Game
                         mortgage = 0;
                         button032.Font = new Font("微軟正黑體", 14.25f, FontStyle.Regular);
                         button032.BackColor = Color.SaddleBrown;
+                        button032.ForeColor = Color.White;
                     }
                 }
 
@@ -580,6 +582,7 @@ namespace Game
                             times[7] = 0;
                             seqplsmoney(1500, seq);
                             mortgage = 0;
+                            button07.ForeColor = System.Drawing.SystemColors.ControlText;
 
                         }
                     }

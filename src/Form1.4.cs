@@ -62,6 +62,7 @@ namespace Game
                             times[9] = 0;
                             seqplsmoney(1500, seq);
                             mortgage = 0;
+                            button09.ForeColor = SystemColors.ControlText;
                         }
                     }
                     else
@@ -414,6 +415,7 @@ namespace Game
                             times[14] = 0;
                             seqplsmoney(1500, seq);
                             mortgage = 0;
+                            button014.ForeColor = SystemColors.ControlText;
                         }
                     }
                     else

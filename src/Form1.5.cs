@@ -55,6 +55,7 @@ namespace Game
                             times[16] = 0;
                             seqplsmoney(1500, seq);
                             mortgage = 0;
+                            button016.ForeColor = System.Drawing.SystemColors.ControlText;
                         }
                     }
                     else//如果不是廁所
@@ -395,6 +396,7 @@ namespace Game
                             times[18] = 0;
                             seqplsmoney(1500, seq);
                             mortgage = 0;
+                            button018.ForeColor = System.Drawing.SystemColors.ControlText;
                         }
                     }
                     else//如果不是廁所

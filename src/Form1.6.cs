@@ -57,6 +57,7 @@ namespace Game
                             times[25] = 0;
                             seqplsmoney(1500, seq);
                             mortgage = 0;
+                            button025.ForeColor = SystemColors.ControlText;
                         }
                     }
                     else
@@ -410,6 +411,7 @@ namespace Game
                             times[26] = 0;
                             seqplsmoney(1500, seq);
                             mortgage = 0;
+                            button026.ForeColor = SystemColors.ControlText;
                         }
                     }
                     else

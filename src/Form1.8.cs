@@ -265,10 +265,10 @@ namespace Game
                             landlord[6] = 0;
                             seqplsmoney(2000, seq);
                             mortgage = 0;
-                            // Only the font and the background are reset. The owner colour set at
-                            // purchase stays on ForeColor.
+                            // The font and the colours are reset, so the pass shows unowned.
                             this.button06.Font = new System.Drawing.Font("微軟正黑體", 14.25F, System.Drawing.FontStyle.Regular);
                             this.button06.BackColor = System.Drawing.Color.SaddleBrown;//恢復原色
+                            this.button06.ForeColor = System.Drawing.Color.White;
                             
                         }
                     }

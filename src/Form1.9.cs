@@ -59,6 +59,7 @@ namespace Game
                             times[2] = 0;
                             seqplsmoney(1500,seq);
                             mortgage = 0;
+                            button02.ForeColor = SystemColors.ControlText;
                         }
                     }
                     else

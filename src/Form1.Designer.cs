@@ -49,6 +49,7 @@ namespace Game
                             times[29] = 0;
                             seqplsmoney(1500, seq);
                             mortgage = 0;
+                            button029.ForeColor = SystemColors.ControlText;
                         }
 
 
@@ -360,6 +361,7 @@ namespace Game
                             times[33] = 0;
                             seqplsmoney(1500, seq);
                             mortgage = 0;
+                            button033.ForeColor = SystemColors.ControlText;
                         }
 
 

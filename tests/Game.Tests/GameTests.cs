@@ -62,6 +62,14 @@ namespace Game.Tests
                 Assert.Equal(0, f.landlord[2]);
                 Assert.Equal(p1 + 1500, f.p1money);
                 Assert.Equal(0, f.mortgage);
+
+                b.Answer(Yes);
+                f.button029.PerformClick();
+                f.button1.PerformClick();
+                b.Answer(Yes);
+                f.button029.PerformClick();
+                Assert.Equal(0, f.landlord[29]);
+                Assert.Equal(SystemColors.ControlText, f.button029.ForeColor);
             });
         }
 
