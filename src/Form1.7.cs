@@ -1164,10 +1164,11 @@ namespace Game
                         {
                             if (MessageBox.Show("是否用劍增加500兩損失", "劍的效果", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                             {
-                                // Using a sword doubles the loss to 1000 per player.
+                                // Using a sword doubles the loss to 1000 per player and uses it up.
                                 seqminmoney(1000, 1); //take 1000 if yes
                                 seqminmoney(1000, 2);
                                 seqminmoney(1000, 3);
+                                swordd[seq]--; //lose 1 sword
                             }
                             else
                             {
@@ -1193,6 +1194,7 @@ namespace Game
                                 seqminmoney(1000, 2);
                                 seqminmoney(1000, 3);
                                 seqminmoney(1000, 4);
+                                swordd[seq]--; //lose 1 sword
                             }
                             else
                             {

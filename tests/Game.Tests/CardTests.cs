@@ -39,6 +39,27 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void XiangYansSwordDoublesTheLossAndIsUsedUp()
+        {
+            Boxes.Run(b =>
+            {
+                var f = b.Game;
+                b.Start(three: true);
+                f.tallandlord[14] = 1;
+                int p2 = 0;
+                b.Draw("順手牽羊", () =>
+                {
+                    b.Script.Clear();
+                    b.Answer(Yes);
+                    f.swordd[1] = 1;
+                    p2 = f.p2money;
+                });
+                Assert.Equal(p2 - 1000, f.p2money);
+                Assert.Equal(0, f.swordd[1]);
+            });
+        }
+
+        [Fact]
         public void ZhangJiaosHolderWalksTheChosenSteps()
         {
             Boxes.Run(b =>
