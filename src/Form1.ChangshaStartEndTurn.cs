@@ -6,7 +6,7 @@ namespace Game
 {
     public partial class Form1 : Form
     {
-        private void button2_Click(object sender, EventArgs e)
+        private void button02_Click(object sender, EventArgs e)
         {
             
             

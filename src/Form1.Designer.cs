@@ -764,7 +764,7 @@ namespace Game
             this.button02.TabIndex = 5;
             this.button02.Text = "長沙";
             this.button02.UseVisualStyleBackColor = true;
-            this.button02.Click += new System.EventHandler(this.button2_Click);
+            this.button02.Click += new System.EventHandler(this.button02_Click);
             // 
             // button03
             // 
@@ -808,7 +808,7 @@ namespace Game
             this.button06.TabIndex = 9;
             this.button06.Text = "潼關";
             this.button06.UseVisualStyleBackColor = true;
-            this.button06.Click += new System.EventHandler(this.button6_Click);
+            this.button06.Click += new System.EventHandler(this.button06_Click);
             // 
             // button07
             // 

@@ -17,7 +17,7 @@ namespace Game
             
         }
 
-        private void button6_Click(object sender, EventArgs e)
+        private void button06_Click(object sender, EventArgs e)
         {
             // tallandlord[k] holds the player number that owns character effect k. A match with
             // seq means the current player has that effect.
