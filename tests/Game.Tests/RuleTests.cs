@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    public class SlipTests
+    public class RuleTests
     {
         const DialogResult Yes = DialogResult.Yes, No = DialogResult.No;
 
