@@ -635,10 +635,10 @@ namespace Game
         /// </summary>
         private void InitializeComponent()
         {
-            this.pictureBox1 = new System.Windows.Forms.Button();
-            this.pictureBox2 = new System.Windows.Forms.Button();
-            this.pictureBox3 = new System.Windows.Forms.Button();
-            this.pictureBox4 = new System.Windows.Forms.Button();
+            this.pictureBox1 = new System.Windows.Forms.PictureBox();
+            this.pictureBox2 = new System.Windows.Forms.PictureBox();
+            this.pictureBox3 = new System.Windows.Forms.PictureBox();
+            this.pictureBox4 = new System.Windows.Forms.PictureBox();
             this.button01 = new System.Windows.Forms.Button();
             this.button02 = new System.Windows.Forms.Button();
             this.button03 = new System.Windows.Forms.Button();
@@ -700,49 +700,49 @@ namespace Game
             this.button38 = new System.Windows.Forms.Button();
             this.button1 = new System.Windows.Forms.Button();
             this.pictureBox5 = new System.Windows.Forms.PictureBox();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox4)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox5)).BeginInit();
             this.SuspendLayout();
             // 
             // pictureBox1
             // 
             this.pictureBox1.BackColor = System.Drawing.Color.Red;
-            this.pictureBox1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.pictureBox1.Location = new System.Drawing.Point(70, 25);
             this.pictureBox1.Name = "pictureBox1";
             this.pictureBox1.Size = new System.Drawing.Size(20, 20);
             this.pictureBox1.TabIndex = 0;
-            this.pictureBox1.UseVisualStyleBackColor = true;
+            this.pictureBox1.TabStop = false;
             this.pictureBox1.Click += new System.EventHandler(this.pictureBox1_Click);
             // 
             // pictureBox2
             // 
             this.pictureBox2.BackColor = System.Drawing.Color.Blue;
-            this.pictureBox2.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.pictureBox2.Location = new System.Drawing.Point(115, 25);
             this.pictureBox2.Name = "pictureBox2";
             this.pictureBox2.Size = new System.Drawing.Size(20, 20);
             this.pictureBox2.TabIndex = 1;
-            this.pictureBox2.UseVisualStyleBackColor = true;
+            this.pictureBox2.TabStop = false;
             // 
             // pictureBox3
             // 
             this.pictureBox3.BackColor = System.Drawing.Color.Green;
-            this.pictureBox3.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.pictureBox3.Location = new System.Drawing.Point(70, 70);
             this.pictureBox3.Name = "pictureBox3";
             this.pictureBox3.Size = new System.Drawing.Size(20, 20);
             this.pictureBox3.TabIndex = 2;
-            this.pictureBox3.UseVisualStyleBackColor = true;
+            this.pictureBox3.TabStop = false;
             // 
             // pictureBox4
             // 
             this.pictureBox4.BackColor = System.Drawing.Color.DarkViolet;
-            this.pictureBox4.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.pictureBox4.Location = new System.Drawing.Point(115, 70);
             this.pictureBox4.Name = "pictureBox4";
             this.pictureBox4.Size = new System.Drawing.Size(20, 20);
             this.pictureBox4.TabIndex = 3;
-            this.pictureBox4.UseVisualStyleBackColor = true;
+            this.pictureBox4.TabStop = false;
             // 
             // button01
             // 
@@ -1470,6 +1470,10 @@ namespace Game
             this.Name = "Form1";
             this.Text = "大富翁";
             this.Load += new System.EventHandler(this.Form1_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox4)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox5)).EndInit();
             this.ResumeLayout(false);
 

@@ -127,10 +127,10 @@ namespace Game
         public Button button032;
         public Button button023;
         public Button button1;
-        public Button pictureBox1;
-        public Button pictureBox2;
-        public Button pictureBox3;
-        public Button pictureBox4;
+        public PictureBox pictureBox1;
+        public PictureBox pictureBox2;
+        public PictureBox pictureBox3;
+        public PictureBox pictureBox4;
         private System.ComponentModel.IContainer components = null;
 
         public Form1()
